@@ -72,6 +72,13 @@ namespace TPTest
             AppDomain currentDomain = AppDomain.CurrentDomain;
             currentDomain.AssemblyResolve += new ResolveEventHandler(MyResolveEventHandler);
 
+            RunMainForm(args);
+        }
+
+        // MainForm is created in a method of its own: Mono loads the types of its fields (Windows7.Multitouch)
+        // when it compiles the method that creates it, and they may be found only through MyResolveEventHandler
+        private static void RunMainForm(string[] args)
+        {
             try
             {
                 if (args.Length > 0)
@@ -93,7 +100,7 @@ namespace TPTest
             Assembly currentAssembly;
             currentAssembly = Assembly.GetExecutingAssembly();
             AssemblyName[] paraAssemblyName = currentAssembly.GetReferencedAssemblies();
-            string strAssemblyPath = Application.StartupPath.Substring(0, Application.StartupPath.LastIndexOf('\\')) + "\\Common\\";
+            string strAssemblyPath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Application.StartupPath), "Common") + System.IO.Path.DirectorySeparatorChar;
             foreach (AssemblyName name in paraAssemblyName)
             {
                 if (name.FullName.Substring(0, name.FullName.IndexOf(",")) == args.Name.Substring(0, args.Name.IndexOf(",")))

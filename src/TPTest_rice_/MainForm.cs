@@ -53,7 +53,12 @@ namespace TPTest
 
             m_sConfigFile = Application.StartupPath + "\\config.ini";
             m_sSection    = "TP";
-            m_sLogFile    = Application.StartupPath + "\\log.txt"; ;
+            m_sLogFile    = System.IO.Path.Combine(Application.StartupPath, "log.txt"); ;
+
+            CAttribution attribution = new CAttribution(m_sConfigFile);
+            m_sAttrColor    = attribution.GetColor();
+            m_sAttrLanguage = attribution.GetLanguage();
+            m_sAttrTimeout  = attribution.GetTimeout();
 
             _touchHandler = Factory.CreateHandler<TouchHandler>(label_Paint);
             _touchHandler.TouchDown += OnTouchDownHandler;
