@@ -11,7 +11,7 @@ namespace TPTest.Tests
         {
             using (var harness = new Harness())
             {
-                harness.Start("60", "TP");
+                harness.Start("60");
                 harness.ClickFail();
                 Assert.Equal(0, harness.Exit());
                 Assert.Equal(new[] { "[TP]", "Result=Test fail." }, File.ReadAllLines(harness.Log));
@@ -23,7 +23,7 @@ namespace TPTest.Tests
         {
             using (var harness = new Harness())
             {
-                harness.Start("60", "TP");
+                harness.Start("60");
                 harness.ClickCancel();
                 Assert.Equal(255, harness.Exit());  // -1, as this host reports it
                 Assert.Equal(new[] { "[TP]", "Result=Test cancel." }, File.ReadAllLines(harness.Log));
@@ -35,7 +35,7 @@ namespace TPTest.Tests
         {
             using (var harness = new Harness())
             {
-                harness.Start("3", "TP");
+                harness.Start("3");
                 Assert.Equal(0, harness.Exit());
                 Assert.Equal(new[] { "[TP]", "Result=Test time out." }, File.ReadAllLines(harness.Log));
             }

@@ -16,7 +16,7 @@ namespace TPTest.Tests
         public readonly string Temp = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         public string Log { get { return Path.Combine(Temp, "log.txt"); } }
         Process m_process;
-        public int Width, Height;
+        int Width, Height;
 
         public Harness()
         {
@@ -27,9 +27,9 @@ namespace TPTest.Tests
         }
 
         // the harness's five arguments: "[color]" "[language]" "[timeout]" "[section]" "[log file]"
-        public void Start(string timeout, string section)
+        public void Start(string timeout)
         {
-            StartExe(Path.Combine(Folder, "TPTest.exe"), "\"[]\" \"[English]\" \"[" + timeout + "]\" \"[" + section + "]\" \"[" + Log + "]\"");
+            StartExe(Path.Combine(Folder, "TPTest.exe"), "\"[]\" \"[English]\" \"[" + timeout + "]\" \"[TP]\" \"[" + Log + "]\"");
         }
 
         public void StartExe(string exe, string arguments)
@@ -51,12 +51,12 @@ namespace TPTest.Tests
         }
 
         // the window's layout as MainForm_Load lays it: 11 by 11 cells over the whole screen
-        public string Cell(int i, int j)
+        string Cell(int i, int j)
         {
             return (Width * (2 * i + 1) / 22) + " " + (Height * (2 * j + 1) / 22);
         }
 
-        public void Click(int iCol)
+        void Click(int iCol)
         {
             Xdotool("mousemove " + (Convert.ToInt32(Width / 11f * iCol + 10) + 20) + " " + (Convert.ToInt32(Height / 11f * 8 + 10) + 20) + " click 1");
         }

@@ -11,7 +11,7 @@ namespace TPTest.Tests
         {
             using (var harness = new Harness())
             {
-                harness.Start("60", "TP");
+                harness.Start("60");
                 harness.FillFrame();
                 harness.Touch(3);
                 Assert.Equal(1, harness.Exit());
@@ -25,7 +25,7 @@ namespace TPTest.Tests
             // a frame with one cell left untouched does not move on to the three-finger stage
             using (var harness = new Harness())
             {
-                harness.Start("60", "TP");
+                harness.Start("60");
                 harness.FillFrame(3, 0);
                 harness.Touch(3);
                 Assert.True(harness.Running());
@@ -35,7 +35,7 @@ namespace TPTest.Tests
             // a filled frame and fewer than three fingers do not pass
             using (var harness = new Harness())
             {
-                harness.Start("60", "TP");
+                harness.Start("60");
                 harness.FillFrame();
                 harness.Touch(2);
                 harness.Touch(2);
