@@ -297,9 +297,11 @@ namespace TPTest
             Stroke stroke;
             if (_activeStrokes.TryGetValue(e.Id, out stroke))
             {
-                var graphics = CreateGraphics();
-                stroke.Add(new Point((int)(graphics.DpiX / 96 * e.Location.X), (int)(graphics.DpiY / 96 * e.Location.Y)));
-                stroke.DrawLast(graphics);
+                using (var graphics = CreateGraphics())
+                {
+                    stroke.Add(new Point((int)(graphics.DpiX / 96 * e.Location.X), (int)(graphics.DpiY / 96 * e.Location.Y)));
+                    stroke.DrawLast(graphics);
+                }
             }
             Invalidate();
         }
