@@ -49,7 +49,7 @@ namespace TPTest
 
         public static int GetColorIndex(Color c)
         {
-            for (int i = 0; i < 9; ++i)
+            for (int i = 0; i < _secondaryColors.Length; ++i)
             {
                 if (_secondaryColors[i] == c)
                     return i;
