@@ -191,7 +191,7 @@ namespace TPTest
             m_dt = DateTime.Now;
         }
 
-        public void DrawRect(Graphics graphics, int iCol, int iVol, float fWidth, float fHeight)
+        public void DrawRect(Graphics graphics, int iCol, int iRow, float fWidth, float fHeight)
         {
             Point[] arr = PointArray;
 
@@ -201,24 +201,24 @@ namespace TPTest
                 if((pt.X > 0 && pt.X < fWidth) || 
                     (pt.X > iCol * fWidth - fWidth && pt.X < iCol * fWidth) || 
                     (pt.Y > 0 && pt.Y < fHeight) || 
-                    (pt.Y > iVol * fHeight - fHeight && pt.Y < iVol * fHeight) || 
+                    (pt.Y > iRow * fHeight - fHeight && pt.Y < iRow * fHeight) || 
                     (pt.X > iCol / 2 * fWidth && pt.X < iCol / 2 * fWidth + fWidth) ||
-                    (pt.Y > iVol / 2 * fHeight && pt.Y < iVol / 2 * fHeight + fHeight) ||
+                    (pt.Y > iRow / 2 * fHeight && pt.Y < iRow / 2 * fHeight + fHeight) ||
                     (Math.Floor(pt.X / fWidth) - Math.Floor(pt.Y / fHeight) == 0) ||
-                    ((Math.Floor(pt.X / fWidth) - Math.Floor((iVol * fHeight - pt.Y) / fHeight) == 0)))
+                    ((Math.Floor(pt.X / fWidth) - Math.Floor((iRow * fHeight - pt.Y) / fHeight) == 0)))
                 {
                     graphics.FillRectangle(aBrush, (float)(Math.Floor(pt.X / fWidth) * fWidth + 1), (float)(Math.Floor(pt.Y / fHeight) * fHeight + 1), fWidth - 2 , fHeight - 2 );
                 }
             }
         }
 
-        public int CatchRect(int i, int j, float iWidth, float iHeight)
+        public int CatchRect(int i, int j, float fWidth, float fHeight)
         {
             Point[] arr = PointArray;
 
             foreach (Point pt in arr)
             {
-                if ((pt.X > i * iWidth && pt.X < i * iWidth + iWidth) && (pt.Y > j * iHeight && pt.Y < j * iHeight + iHeight) )
+                if ((pt.X > i * fWidth && pt.X < i * fWidth + fWidth) && (pt.Y > j * fHeight && pt.Y < j * fHeight + fHeight) )
                 {
                     return 1;
                 }

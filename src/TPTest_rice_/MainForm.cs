@@ -382,16 +382,16 @@ namespace TPTest
 
             if (m_iStage <= 2)
             {
-                int iHeight = Convert.ToInt16(Screen.PrimaryScreen.Bounds.Width / RECT_SIZE_WIDTH);
-                int iWidth  = Convert.ToInt16(Screen.PrimaryScreen.Bounds.Height / RECT_SIZE_HEIGHT);
+                int iCol = Convert.ToInt16(Screen.PrimaryScreen.Bounds.Width / RECT_SIZE_WIDTH);
+                int iRow = Convert.ToInt16(Screen.PrimaryScreen.Bounds.Height / RECT_SIZE_HEIGHT);
                 Pen pen = new System.Drawing.Pen(System.Drawing.Color.Black, 3);
 
-                for (int i = 0; i < iHeight; i++)
+                for (int i = 0; i < iCol; i++)
                 {
-                    for (int j = 0; j < iWidth; j++)
+                    for (int j = 0; j < iRow; j++)
                     {
-                        if (i == 0 || i == iHeight - 1 || j == 0 || j == iWidth - 1 || i == j || i == iWidth - j - 1
-                            || i == iHeight / 2|| j == iWidth / 2 )
+                        if (i == 0 || i == iCol - 1 || j == 0 || j == iRow - 1 || i == j || i == iRow - j - 1
+                            || i == iCol / 2|| j == iRow / 2 )
                         {
                             e.Graphics.DrawRectangle(pen, i * RECT_SIZE_WIDTH, j * RECT_SIZE_HEIGHT, RECT_SIZE_WIDTH, RECT_SIZE_HEIGHT);
                         }
@@ -404,14 +404,14 @@ namespace TPTest
 
         private void DrawStrokes(Graphics graphics, IEnumerable<Stroke> strokes)
         {
-            int iHeight = Convert.ToInt16(Screen.PrimaryScreen.Bounds.Width / RECT_SIZE_WIDTH);
-            int iWidth  = Convert.ToInt16(Screen.PrimaryScreen.Bounds.Height / RECT_SIZE_HEIGHT);
+            int iCol = Convert.ToInt16(Screen.PrimaryScreen.Bounds.Width / RECT_SIZE_WIDTH);
+            int iRow = Convert.ToInt16(Screen.PrimaryScreen.Bounds.Height / RECT_SIZE_HEIGHT);
 
             if (m_iStage <= 2)
             {
                 foreach (var stroke in strokes)
                 {
-                    stroke.DrawRect(graphics, iHeight, iWidth, RECT_SIZE_WIDTH, RECT_SIZE_HEIGHT);
+                    stroke.DrawRect(graphics, iCol, iRow, RECT_SIZE_WIDTH, RECT_SIZE_HEIGHT);
                 }
             }
 
@@ -423,21 +423,21 @@ namespace TPTest
 
         private void CheckRect(IEnumerable<Stroke> strokes)
         {
-            int iHeight  = Convert.ToInt16(Screen.PrimaryScreen.Bounds.Width / RECT_SIZE_WIDTH);
-            int iWidth   = Convert.ToInt16(Screen.PrimaryScreen.Bounds.Height / RECT_SIZE_HEIGHT);
+            int iCol     = Convert.ToInt16(Screen.PrimaryScreen.Bounds.Width / RECT_SIZE_WIDTH);
+            int iRow     = Convert.ToInt16(Screen.PrimaryScreen.Bounds.Height / RECT_SIZE_HEIGHT);
             int iCount   = 0;
 
-            for (int i = 0; i < iHeight; i++)
+            for (int i = 0; i < iCol; i++)
             {
-                for (int j = 0; j < iWidth; j++)
+                for (int j = 0; j < iRow; j++)
                 {
-                    if (i == 0 || i == iHeight - 1 || j == 0 || j == iWidth - 1 || i == j || i == iWidth - j - 1
-                        || i == iHeight / 2 || j == iWidth / 2)
+                    if (i == 0 || i == iCol - 1 || j == 0 || j == iRow - 1 || i == j || i == iRow - j - 1
+                        || i == iCol / 2 || j == iRow / 2)
                     {
                         foreach (var stroke in strokes)
                         {
-                            int iColor = stroke.CatchRect(i, j, RECT_SIZE_WIDTH, RECT_SIZE_HEIGHT);
-                            if (iColor != 0)
+                            int iCaught = stroke.CatchRect(i, j, RECT_SIZE_WIDTH, RECT_SIZE_HEIGHT);
+                            if (iCaught != 0)
                             {
                                 iCount++;
                                 break;
@@ -448,7 +448,7 @@ namespace TPTest
                 }
             }
             {
-                int iTotal = (iHeight + iWidth - 2) * 2 + (iHeight - 3) * 4 + 1;
+                int iTotal = (iCol + iRow - 2) * 2 + (iCol - 3) * 4 + 1;
                 if (iCount >= iTotal)
                 {
                     m_iStage = 3;
