@@ -35,7 +35,7 @@ namespace TPTest
         public const int HWND_NOTOPMOST = -2;//其它窗口均在该窗口之上
         public const int SWP_SHOWWINDOW = 0x0040;//显示本窗体
         [DllImport("user32.dll")]//获得任务栏窗口句柄
-        extern static IntPtr FindWindowEx(int hwnd2, int hWnd2, string lpsz1, string lpsz2);
+        extern static IntPtr FindWindowEx(int hwndParent, int hwndChildAfter, string lpszClass, string lpszWindow);
         [DllImport("user32.dll")]
         private static extern int GetWindowLong(IntPtr hwnd, int nIndex);
         [DllImport("user32.dll")]
