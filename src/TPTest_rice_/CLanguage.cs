@@ -54,13 +54,13 @@ namespace TPTest
             try
             {
                 XElement xElement = this.Select(sPath, "Root");//选择根目录元素
-                System.Collections.Generic.IEnumerable<XElement> sEnglish
+                System.Collections.Generic.IEnumerable<XElement> controls
                     = from item in xElement.Elements(strLanguage).Elements("Control")
                       select item;
 
                 for (int i = 0; i < STRING_COUNT; i++)
                 {
-                    foreach (var v in sEnglish)
+                    foreach (var v in controls)
                     {
                         if (v.Attribute("index").Value == i.ToString())
                         {
