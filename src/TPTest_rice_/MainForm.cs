@@ -53,7 +53,7 @@ namespace TPTest
 
             m_sConfigFile = Application.StartupPath + "\\config.ini";
             m_sSection    = "TP";
-            m_sLogFile    = System.IO.Path.Combine(Application.StartupPath, "log.txt"); ;
+            m_sLogFile    = System.IO.Path.Combine(Application.StartupPath, "log.txt");
 
             CAttribution attribution = new CAttribution(m_sConfigFile);
             m_sAttrColor    = attribution.GetColor();
@@ -75,10 +75,7 @@ namespace TPTest
 
         private string ChangeArgs(string str)
         {
-            string str1 = str.Replace("\"", "");
-            string str2 = str1.Replace("[", "");
-            string str3 = str2.Replace("]", "");
-            return str3;
+            return str.Replace("\"", "").Replace("[", "").Replace("]", "");
         }
 
         public MainForm(string[] args)
