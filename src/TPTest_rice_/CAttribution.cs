@@ -30,13 +30,12 @@ namespace TPTest
                     }
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 for (int i = 0; i < STRING_COUNT; i++)
                 {
                     m_sStringShow[i] = "";
                 }
-                e.ToString();
             }
         }//构造函数
         public string GetAttribution(int iIndex)
