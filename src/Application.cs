@@ -95,23 +95,22 @@ namespace TPTest
         private static Assembly MyResolveEventHandler(object sender, ResolveEventArgs args)
         {
             Assembly MyAssembly = null;
-            string str = "";
+            string strAssemblyFile = "";
             
-            Assembly currentAssembly;
-            currentAssembly = Assembly.GetExecutingAssembly();
-            AssemblyName[] paraAssemblyName = currentAssembly.GetReferencedAssemblies();
+            Assembly currentAssembly = Assembly.GetExecutingAssembly();
+            AssemblyName[] referencedAssemblyNames = currentAssembly.GetReferencedAssemblies();
             string strAssemblyPath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Application.StartupPath), "Common") + System.IO.Path.DirectorySeparatorChar;
-            foreach (AssemblyName name in paraAssemblyName)
+            foreach (AssemblyName name in referencedAssemblyNames)
             {
                 if (name.FullName.Substring(0, name.FullName.IndexOf(",")) == args.Name.Substring(0, args.Name.IndexOf(",")))
                 {
-                    str = strAssemblyPath + args.Name.Substring(0, args.Name.IndexOf(",")) + ".dll";
+                    strAssemblyFile = strAssemblyPath + args.Name.Substring(0, args.Name.IndexOf(",")) + ".dll";
                     break;
                 }
             }
-            if (!string.IsNullOrWhiteSpace(str))
+            if (!string.IsNullOrWhiteSpace(strAssemblyFile))
             {
-                MyAssembly = Assembly.LoadFrom(str);
+                MyAssembly = Assembly.LoadFrom(strAssemblyFile);
             }
             return MyAssembly;
         }
